@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
-using static Soltetia.Utils.JsonSerializerUtil;
 using Soltetia.Linq;
 
 namespace Layers.Data.Models.SytevexSms

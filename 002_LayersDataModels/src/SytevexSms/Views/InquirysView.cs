@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 using Soltetia.Underly;
-using Soltetia.Linq.Attributes;
 using Layers.Data.Models.SytevexRfq;
 using ProductView = Layers.Data.Models.SytevexSms.Product;
 using Soltetia.Underly.Enums;

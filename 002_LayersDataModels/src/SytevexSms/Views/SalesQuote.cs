@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
-using Soltetia.Linq.Attributes;
 using EnumInquiryNature = Soltetia.Underly.Enums.Rqf.InquiryNature;
 using Soltetia.Underly.Enums.Rqf;
 using Soltetia.Underly.Enums;
