@@ -339,8 +339,7 @@ namespace Layers.Linq.Core
 
         public IEnumerable<T> SqlQuery<T>(string sql, params object[] parameters) where T : class
         {
-          DbContext.Set<T>().FromSqlRaw(sql, parameters);
-            return null;
+          return DbContext.Set<T>().FromSqlRaw(sql, parameters);
         }
 
         /// <summary>

@@ -389,15 +389,7 @@ namespace Stubs.SqlServer
         /// </summary>
         string Rewrite(string sql)
         {
-            var tokens = Tokenize(sql);
-            for (int i = 0; i < tokens.Count; i++)
-            {
-                if (Is(Unbracket(tokens[i]), "dbo") && At(tokens, i + 1) == ".")
-                {
-                    tokens.RemoveRange(i, 2);
-                }
-            }
-            tokens = ExpandFunctions(tokens);
+            var tokens = ExpandFunctions(Tokenize(sql));
             var output = new List<string>();
             var limits = new Stack<(int depth, string limit)>();
             var depth = 0;
@@ -407,6 +399,11 @@ namespace Stubs.SqlServer
                 var next = Next(tokens, i);
                 if ((token == "N" || token == "n") && At(tokens, i + 1).StartsWith("'"))
                 {
+                    continue;
+                }
+                if (Is(Unbracket(token), "dbo") && At(tokens, i + 1) == ".")
+                {
+                    i++;
                     continue;
                 }
                 if (Is(token, "with") && At(tokens, next) == "(" && LockHints.Any(item => Is(At(tokens, Next(tokens, next)), item)))
