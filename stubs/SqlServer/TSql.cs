@@ -216,12 +216,12 @@ namespace Stubs.SqlServer
                     }
                     break;
                 case Sql sql:
-                    Run(sql.Tokens, variables, writer, done);
+                    RunStatement(sql.Tokens, variables, writer, done);
                     break;
             }
         }
 
-        void Run(List<string> tokens, Dictionary<string, object> variables, TokenWriter writer, byte done)
+        void RunStatement(List<string> tokens, Dictionary<string, object> variables, TokenWriter writer, byte done)
         {
             var text = string.Concat(tokens).Trim();
             if (text.Length == 0)

@@ -93,9 +93,10 @@ namespace Stubs.SqlServer
                     Send(Answer(type, data));
                 }
             }
-            catch (IOException)
+            catch (Exception)
             {
-                // The client went away.
+                // The client went away, or sent what the stand-in does not take: the connection
+                // ends, and the process serving other connections goes on.
             }
             finally
             {
