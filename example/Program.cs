@@ -52,6 +52,12 @@ namespace Example
             var updated = repository.ReadTable<AutoMatch>().First(item => item.ClientID == "C2");
             Console.WriteLine($"Update C2: x{updated.Quantity} {updated.Status}");
 
+            var tracked = repository.GetTable<AutoMatch>().First(item => item.ClientID == "C2");
+            tracked.Quantity = 25;
+            var saved = repository.DbContext.SaveChanges();
+            var reread = repository.ReadTable<AutoMatch>().First(item => item.ClientID == "C2");
+            Console.WriteLine($"SaveChanges: {saved} saved, C2 read back x{reread.Quantity} {reread.Status}");
+
             repository.Delete<AutoMatch>(item => item.Status == "Quoted");
             Console.WriteLine($"Delete the quoted one: {repository.ReadTable<AutoMatch>().Count()} rows left");
 

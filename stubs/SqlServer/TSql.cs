@@ -1,8 +1,10 @@
 // Stand-in for SQL Server: runs a T-SQL batch on SQLite. DECLARE, SET, SELECT @v = …, IF/ELSE and
-// BEGIN…END run here with the variables bound to SQLite as parameters; CREATE FUNCTION … RETURNS
-// TABLE keeps an inline table-valued function, and a call of one is expanded into its SELECT; every
-// other statement is handed to SQLite after a small rewrite of what SQLite does not take
-// ([dbo]., N'…', TOP(n), OFFSET … FETCH, lock hints, (max)).
+// BEGIN…END run here with the variables bound to SQLite as parameters; SET NOCOUNT ON|OFF is taken
+// and changes nothing (counts are always sent); @@ROWCOUNT is the count of the batch's previous
+// statement, bound as a parameter; CREATE FUNCTION … RETURNS TABLE keeps an inline table-valued
+// function, and a call of one is expanded into its SELECT; every other statement is handed to
+// SQLite after a small rewrite of what SQLite does not take ([dbo]., N'…', TOP(n), OFFSET … FETCH,
+// lock hints, (max)).
 using Microsoft.Data.Sqlite;
 using System;
 using System.Collections.Generic;
@@ -154,6 +156,10 @@ namespace Stubs.SqlServer
                 return new List<Statement> { new If(condition, then, otherwise) };
             }
             var body = Collect(tokens, ref position, "end", "else");
+            if (Is(word, "set") && Is(At(body, Next(body, 0)), "nocount"))
+            {
+                return new List<Statement>();
+            }
             if (Is(word, "declare") || Is(word, "set"))
             {
                 // DECLARE @v type [= value] and SET @v = value.
@@ -248,6 +254,7 @@ namespace Stubs.SqlServer
                 return;
             }
             var (columns, rows, affected) = Query(text, variables);
+            variables["@@ROWCOUNT"] = (long)(columns == null ? Math.Max(affected, 0) : rows.Count);
             if (columns == null)
             {
                 writer.Done(done, 1, affected >= 0 ? affected : null);
@@ -293,12 +300,12 @@ namespace Stubs.SqlServer
         {
             using var command = sqlite.CreateCommand();
             var tokens = Tokenize(Rewrite(sql));
-            command.CommandText = string.Concat(tokens);
-            foreach (var name in tokens.Where(item => item.StartsWith("@") && !item.StartsWith("@@")).Distinct(StringComparer.OrdinalIgnoreCase))
+            command.CommandText = string.Concat(tokens.Select(item => Is(item, "@@rowcount") ? "$rowcount" : item));
+            foreach (var name in tokens.Where(item => item.StartsWith("@")).Distinct(StringComparer.OrdinalIgnoreCase))
             {
                 if (variables.TryGetValue(name, out var value))
                 {
-                    command.Parameters.AddWithValue(name, ToSqlite(value));
+                    command.Parameters.AddWithValue(name.StartsWith("@@") ? "$rowcount" : name, ToSqlite(value));
                 }
             }
             using var reader = command.ExecuteReader();

@@ -128,6 +128,24 @@ namespace Layers.Tests
         }
 
         [Fact]
+        public void SaveChangesWritesTrackedChangesAndChecksTheirRowCounts()
+        {
+            using var repository = standIn.NewRepository();
+            repository.Insert(Match("C1", 1), Match("C2", 2), Match("C3", 3));
+
+            repository.GetTable<AutoMatch>().Single(item => item.ClientID == "C1").Quantity = 40;
+            repository.DbContext.Add(Match("C4", 4));
+            repository.DbContext.Remove(repository.GetTable<AutoMatch>().Single(item => item.ClientID == "C2"));
+
+            Assert.Equal(3, repository.DbContext.SaveChanges());
+            Assert.Equal("C1:40:Inquiry C3:3:Inquiry C4:4:Inquiry", Rows(repository));
+
+            repository.GetTable<AutoMatch>().Single(item => item.ClientID == "C3").Quantity = 30;
+            repository.Delete<AutoMatch>(item => item.ClientID == "C3");
+            Assert.Throws<DbUpdateConcurrencyException>(() => repository.DbContext.SaveChanges());
+        }
+
+        [Fact]
         public void CommandBindsItsValuesAndCountsRows()
         {
             using var repository = standIn.NewRepository();
