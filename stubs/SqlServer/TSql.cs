@@ -300,12 +300,12 @@ namespace Stubs.SqlServer
         {
             using var command = sqlite.CreateCommand();
             var tokens = Tokenize(Rewrite(sql));
-            command.CommandText = string.Concat(tokens.Select(item => Is(item, "@@rowcount") ? "$rowcount" : item));
+            command.CommandText = string.Concat(tokens.Select(ParameterName));
             foreach (var name in tokens.Where(item => item.StartsWith("@")).Distinct(StringComparer.OrdinalIgnoreCase))
             {
                 if (variables.TryGetValue(name, out var value))
                 {
-                    command.Parameters.AddWithValue(name.StartsWith("@@") ? "$rowcount" : name, ToSqlite(value));
+                    command.Parameters.AddWithValue(ParameterName(name), ToSqlite(value));
                 }
             }
             using var reader = command.ExecuteReader();
@@ -328,6 +328,11 @@ namespace Stubs.SqlServer
             var columns = Enumerable.Range(0, reader.FieldCount).Select(i => ColumnOf(reader.GetName(i), declared[i], rows.Select(row => row[i]))).ToArray();
             return (columns, rows, reader.RecordsAffected);
         }
+
+        /// <summary>
+        /// SQLite takes no @@ in a parameter's name: a global such as @@ROWCOUNT is bound as $ROWCOUNT.
+        /// </summary>
+        static string ParameterName(string token) => token.StartsWith("@@") ? "$" + token.Substring(2) : token;
 
         /// <summary>
         /// DateTime is kept as ISO-8601 text, Guid as text, bool as 0/1 and decimal as a number.

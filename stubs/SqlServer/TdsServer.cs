@@ -180,7 +180,7 @@ namespace Stubs.SqlServer
             packetSize = Math.Clamp(requested, 512, 32767);
             var writer = new TokenWriter();
             writer.EnvChange(1, TokenWriter.BVarChar(database), TokenWriter.BVarChar(""));
-            writer.EnvChange(7, new byte[] { 5, 0x09, 0x04, 0xD0, 0x00, 0x34 }, new byte[] { 0 });
+            writer.EnvChange(7, TokenWriter.BVarByte(TokenWriter.Collation), new byte[] { 0 });
             writer.EnvChange(4, TokenWriter.BVarChar(packetSize.ToString()), TokenWriter.BVarChar("4096"));
             var name = TokenWriter.BVarChar("SQL Server stand-in");
             writer.Byte(0xAD).UInt16((ushort)(1 + 4 + name.Length + 4)).Byte(1).Bytes(new byte[] { 0x74, 0, 0, 4 }).Bytes(name).Bytes(new byte[] { 16, 0, 0, 0 });

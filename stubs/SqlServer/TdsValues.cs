@@ -177,7 +177,7 @@ namespace Stubs.SqlServer
 
     sealed class TokenWriter
     {
-        static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+        public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
         readonly MemoryStream stream = new MemoryStream();
 
         public byte[] ToArray() => stream.ToArray();
