@@ -1,4 +1,5 @@
 using Example;
+using Layers.Data.Models.SytevexCrm.Views;
 using Layers.Data.Models.SytevexRfq;
 using Layers.Data.Models.SytevexRfq.FuncViews;
 using Layers.Linq.Core;
@@ -304,6 +305,23 @@ namespace Layers.Tests
             Assert.Equal("2-KEEP", loadedMatch.ID);
             Assert.All(typeof(AutoMatch).GetProperties(), property => Assert.Equal(property.GetValue(match), property.GetValue(loadedMatch)));
             Assert.All(typeof(Log_Errors).GetProperties(), property => Assert.Equal(property.GetValue(error), property.GetValue(loadedError)));
+
+            repository.Command("CREATE TABLE [SitesAllMapEnterpriseTopView] ([ID] nvarchar(50) NOT NULL PRIMARY KEY, [MainSiteID] nvarchar(50) NULL, [SubSiteID] nvarchar(50) NULL, [Type] int NOT NULL, [MainID] nvarchar(50) NULL, [SubID] nvarchar(50) NULL, [Status] int NOT NULL, [ShareCredit] bit NOT NULL, [CreateDate] datetime NOT NULL, [CreatorID] nvarchar(50) NULL, [MainType] int NOT NULL)");
+            using var crm = LinqFactory.Create<CrmRepository>();
+            var map = new SitesAllMapEnterpriseTopView { ID = "M1", MainSiteID = "S1", SubSiteID = "S2", Type = (SiteBusinessRelationType)1, MainID = "E1", SubID = "E2", Status = (AuditStatus)2, ShareCredit = true, CreateDate = new DateTime(2026, 2, 3), CreatorID = "Admin01", MainType = (ApplyTaskType)3 };
+            crm.Insert(map);
+            var loadedMap = crm.ReadTable<SitesAllMapEnterpriseTopView>().Single();
+            Assert.All(typeof(SitesAllMapEnterpriseTopView).GetProperties(), property => Assert.Equal(property.GetValue(map), property.GetValue(loadedMap)));
+        }
+
+        /// <summary>
+        /// A repository over the same database whose model holds a SytevexCrm view.
+        /// </summary>
+        public class CrmRepository : SqlRepository
+        {
+            protected override SqlDbContext InitDbContext() => new SqlDbContext(this, ExampleRepository.ConnectionString);
+
+            protected override void OnModelCreating(ModelBuilder modelBuilder) => modelBuilder.Entity<SitesAllMapEnterpriseTopView>();
         }
     }
 }

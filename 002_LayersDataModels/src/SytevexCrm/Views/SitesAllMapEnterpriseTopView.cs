@@ -45,7 +45,7 @@ namespace Layers.Data.Models.SytevexCrm.Views
         /// </summary>
         public bool ShareCredit { get; set; }
         public DateTime CreateDate { get; set; }
-        public bool CreatorID { get; set; }
+        public string CreatorID { get; set; }
         /// <summary>
         /// MainType loads as ApplyTaskType, separately from the relation Type above.
         /// </summary>

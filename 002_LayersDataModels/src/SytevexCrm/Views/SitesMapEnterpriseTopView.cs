@@ -48,9 +48,9 @@ namespace Layers.Data.Models.SytevexCrm.Views
         public bool ShareCredit { get; set; }
         public DateTime CreateDate { get; set; }
         /// <summary>
-        /// 分公司
+        /// 创建人编号
         /// </summary>
-        public bool CreatorID { get; set; }
+        public string CreatorID { get; set; }
         /// <summary>
         /// MainType loads as ApplyTaskType, apart from the relation Type.
         /// </summary>
