@@ -77,11 +77,15 @@ namespace Layers.Linq.Core
         }
         /// <summary>
         /// Queues the repository under the calling thread, so it is released only after that thread
-        /// stops.
+        /// stops. A pool thread never stops, so its repositories are left to their callers.
         /// </summary>
         public void Litsen<T>(T watched)
              where T : IRepository
         {
+            if (Thread.CurrentThread.IsThreadPoolThread)
+            {
+                return;
+            }
             var reps = conQueue.GetOrAdd(Thread.CurrentThread, new ConcurrentQueue<IRepository>());
             reps.Enqueue(watched);
         }

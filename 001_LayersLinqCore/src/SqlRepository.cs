@@ -49,11 +49,22 @@ namespace Layers.Linq.Core
             LinqReleaser.Current.Litsen(this);
         }
         /// <summary>
-        /// Inserts every public property except those marked Computed, so identity columns are
-        /// included unless excluded another way.
+        /// Inserts every public property except those the database generates (marked Identity or
+        /// Computed).
         /// </summary>
         public int Insert<T>(T entity) where T : class
         {
+            // A List<T> argument binds here rather than to Insert<T>(IEnumerable<T>), so its items
+            // are inserted one by one, each as its own type.
+            if (entity is System.Collections.IEnumerable entities)
+            {
+                var count = 0;
+                foreach (dynamic item in entities)
+                {
+                    count += Insert(item);
+                }
+                return count;
+            }
            var type = typeof(T);
             var modelProperties = type.GetProperties().Where(item => {
                 var db = item.GetCustomAttribute<DatabaseGeneratedAttribute>();
@@ -63,7 +74,7 @@ namespace Layers.Linq.Core
                 }
                 else
                 {
-                    return db.DatabaseGeneratedOption != DatabaseGeneratedOption.Computed;
+                    return db.DatabaseGeneratedOption == DatabaseGeneratedOption.None;
                 }
                  
             }).ToArray();

@@ -1,10 +1,11 @@
 // Stand-in for SQL Server: runs a T-SQL batch on SQLite. DECLARE, SET, SELECT @v = …, IF/ELSE and
 // BEGIN…END run here with the variables bound to SQLite as parameters; SET NOCOUNT ON|OFF is taken
-// and changes nothing (counts are always sent); @@ROWCOUNT is the count of the batch's previous
+// and changes nothing (counts are always sent); BEGIN TRAN … COMMIT runs as one SQLite write
+// transaction, nested ones counted; @@ROWCOUNT is the count of the batch's previous
 // statement, bound as a parameter; CREATE FUNCTION … RETURNS TABLE keeps an inline table-valued
 // function, and a call of one is expanded into its SELECT; every other statement is handed to
 // SQLite after a small rewrite of what SQLite does not take ([dbo]., N'…', TOP(n), OFFSET … FETCH,
-// lock hints, (max)).
+// lock hints, (max), IDENTITY).
 using Microsoft.Data.Sqlite;
 using System;
 using System.Collections.Generic;
@@ -23,6 +24,7 @@ namespace Stubs.SqlServer
         static readonly string[] LockHints = { "nolock", "updlock", "xlock" };
 
         readonly SqliteConnection sqlite;
+        int nested;
 
         public TSql(SqliteConnection sqlite)
         {
@@ -107,6 +109,8 @@ namespace Stubs.SqlServer
 
         sealed record If(List<string> Condition, List<Statement> Then, List<Statement> Else) : Statement;
 
+        sealed record Transaction(bool Begin) : Statement;
+
         static List<Statement> ParseBlock(List<string> tokens, ref int position, bool untilEnd)
         {
             var statements = new List<Statement>();
@@ -136,6 +140,12 @@ namespace Stubs.SqlServer
                 position++;
             }
             var word = tokens[position];
+            var second = At(tokens, Next(tokens, position));
+            if (Is(word, "commit") || Is(word, "begin") && (Is(second, "tran") || Is(second, "transaction")))
+            {
+                Collect(tokens, ref position);
+                return new List<Statement> { new Transaction(Is(word, "begin")) };
+            }
             if (Is(word, "begin"))
             {
                 position++;
@@ -223,6 +233,25 @@ namespace Stubs.SqlServer
                     break;
                 case Sql sql:
                     RunStatement(sql.Tokens, variables, writer, done);
+                    break;
+                case Transaction { Begin: true }:
+                    // The outermost BEGIN TRAN takes SQLite's write lock at once, so it holds what
+                    // UPDLOCK, HOLDLOCK would; an inner one, as in a client's transaction, counts.
+                    nested = InTransaction ? nested + 1 : 0;
+                    if (nested == 0)
+                    {
+                        Execute("BEGIN IMMEDIATE");
+                    }
+                    break;
+                case Transaction:
+                    if (nested > 0)
+                    {
+                        nested--;
+                    }
+                    else
+                    {
+                        Execute("COMMIT");
+                    }
                     break;
             }
         }
@@ -395,9 +424,9 @@ namespace Stubs.SqlServer
         }
 
         /// <summary>
-        /// T-SQL to SQLite: drops [dbo]., lock hints, (max) and the N of N'…'; expands calls of kept
-        /// functions; TOP(n) becomes LIMIT n at the end of its SELECT, OFFSET … FETCH becomes
-        /// LIMIT … OFFSET.
+        /// T-SQL to SQLite: drops [dbo]., lock hints, (max) and the N of N'…'; an IDENTITY int key
+        /// becomes the rowid; expands calls of kept functions; TOP(n) becomes LIMIT n at the end of
+        /// its SELECT, OFFSET … FETCH becomes LIMIT … OFFSET.
         /// </summary>
         string Rewrite(string sql)
         {
@@ -420,7 +449,15 @@ namespace Stubs.SqlServer
                 }
                 if (Is(token, "with") && At(tokens, next) == "(" && LockHints.Any(item => Is(At(tokens, Next(tokens, next)), item)))
                 {
-                    i = Next(tokens, Next(tokens, next));
+                    i = tokens.IndexOf(")", next);
+                    continue;
+                }
+                if (Is(token, "identity") && At(tokens, next) == "(")
+                {
+                    // An int key's IDENTITY(seed, increment) makes it SQLite's rowid, which numbers
+                    // new rows from 1 up.
+                    output[output.FindLastIndex(item => !IsSpace(item))] = "integer";
+                    i = tokens.IndexOf(")", next);
                     continue;
                 }
                 if (token == "(" && Is(At(tokens, next), "max") && At(tokens, Next(tokens, next)) == ")")

@@ -11,10 +11,13 @@ using Soltetia.Underly;
 using Soltetia.Underly.Enums.Rqf;
 using StackExchange.Profiling;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Data;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Layers.Tests
@@ -61,7 +64,7 @@ namespace Layers.Tests
         }
 
         [Fact]
-        public void ReleaserDisposesRepositoriesOfEndedThreadsOnly()
+        public void ReleaserDisposesRepositoriesOfEndedThreadsAndHoldsNoneOfPoolThreads()
         {
             standIn.UseNewDatabase();
             SqlRepository ended = null;
@@ -76,6 +79,12 @@ namespace Layers.Tests
             }
             Assert.Null(ended.DbContext);
             Assert.NotNull(live.DbContext);
+
+            var pooled = Task.Run(() => new WeakReference(LinqFactory.Create<ExampleRepository>())).Result;
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            GC.Collect();
+            Assert.False(pooled.IsAlive);
         }
 
         [Fact]
@@ -99,10 +108,24 @@ namespace Layers.Tests
             Assert.Equal(1, repository.Insert(Match("C1", 1)));
             repository.Insert<AutoMatch>(new List<AutoMatch> { Match("C2", 2), Match("C3", 3) });
             repository.Insert(Match("C4", 4), Match("C5", 5));
+            Assert.Equal(2, repository.Insert(new List<AutoMatch> { Match("C6", 6), Match("C7", 7) }));
 
-            Assert.Equal("C1:1:Inquiry C2:2:Inquiry C3:3:Inquiry C4:4:Inquiry C5:5:Inquiry", Rows(repository));
-            Assert.Equal(5, repository.Command("UPDATE [AutoMatches] SET [Summary] = [Summary] WHERE [Source] = {0} AND [Currency] = {1}", 2, 3));
+            Assert.Equal("C1:1:Inquiry C2:2:Inquiry C3:3:Inquiry C4:4:Inquiry C5:5:Inquiry C6:6:Inquiry C7:7:Inquiry", Rows(repository));
+            Assert.Equal(7, repository.Command("UPDATE [AutoMatches] SET [Summary] = [Summary] WHERE [Source] = {0} AND [Currency] = {1}", 2, 3));
             Assert.All(repository.ReadTable<AutoMatch>(), item => Assert.Equal(((QuoteSource)2, (Currency)3), (item.Source, item.Currency)));
+
+            repository.Command("CREATE TABLE [Counters] ([ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY, [Name] nvarchar(50) NULL)");
+            repository.Insert(new Counter { Name = "a" }, new Counter { Name = "b" });
+            Assert.Equal(2, repository.Command("UPDATE [Counters] SET [Name] = [Name] WHERE [ID] IN (1, 2)"));
+        }
+
+        [Table("Counters")]
+        public class Counter
+        {
+            [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+            public int ID { get; set; }
+
+            public string Name { get; set; }
         }
 
         [Fact]
@@ -220,10 +243,24 @@ namespace Layers.Tests
             Assert.Equal("INV-005", repository.Pick("INV", 3));
             Assert.Equal("PO-001", repository.Pick("PO"));
             Assert.Equal("PO-1235", repository.Pick("PO", 1234));
+
+            var keys = new ConcurrentBag<string>();
+            var start = new Barrier(8);
+            Task.WaitAll(Enumerable.Range(0, 8).Select(_ => Task.Factory.StartNew(() =>
+            {
+                using var other = (SqlRepository)LinqFactory.Create<ExampleRepository>();
+                other.DbContext.Database.OpenConnection();
+                start.SignalAndWait();
+                for (int i = 0; i < 100; i++)
+                {
+                    keys.Add(other.Pick("SO"));
+                }
+            }, TaskCreationOptions.LongRunning)).ToArray());
+            Assert.Equal(800, keys.Distinct().Count());
         }
 
         [Fact]
-        public void WithHintsAPlainQueryAndLeavesAParameterisedOne()
+        public void WithHintsAPlainQueryAndLeavesAFilteredOne()
         {
             using var repository = standIn.NewRepository();
             repository.Insert(Match("C1", 1), Match("C2", 2));
@@ -235,6 +272,7 @@ namespace Layers.Tests
             Assert.Contains("with (Nolock)", hinted.ToQueryString());
             Assert.Equal(new[] { "C2" }, hinted.Select(item => item.ClientID));
             Assert.Same(parameterised, parameterised.With(LockMode.Updlock));
+            Assert.Equal(new[] { "C2" }, repository.ReadTable<AutoMatch>().Where(item => item.Quantity > 1).With(LockMode.Nolock).Select(item => item.ClientID));
         }
 
         [Fact]

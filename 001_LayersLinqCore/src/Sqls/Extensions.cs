@@ -16,7 +16,8 @@ namespace Layers.Linq.Core.Sqls
             string sql = @"
 declare @value int;
 
-SELECT @value=value FROM [dbo].[SubsidiaryKey] where ID = @prefix;
+begin tran;
+SELECT @value=value FROM [dbo].[SubsidiaryKey] with (updlock, holdlock) where ID = @prefix;
 
 if	@value is null 
 begin 
@@ -29,7 +30,10 @@ begin
 	set @value= @value+@quantity;
 	update [SubsidiaryKey] set [Value] = @value where ID = @prefix;
 	select @value;
-end";
+end
+commit;";
+            // The counter is read under an update and range lock held to the commit, so calls for the
+            // same prefix take turns instead of reading one value or inserting one row twice.
             var conn = sqlRepository.DbContext.Database.GetDbConnection();
             var cmd = conn.CreateCommand();
             cmd.Parameters.Add(new SqlParameter("@prefix", prefix));
@@ -58,9 +62,9 @@ end";
             {
                 return iQuery;
             }
-            // A query carrying declared parameters is returned untouched, since the raw select
-            // below would drop its filters.
-            if (iQuery.ToQueryString().Contains("declare", StringComparison.OrdinalIgnoreCase))
+            // A query that reads more than the bare table (filters, ordering, paging, parameters) is
+            // returned untouched, since the raw select below would drop them.
+            if (iQuery.ToQueryString() != context.Set<T>().ToQueryString())
             {
                 return iQuery;
             }
