@@ -142,7 +142,7 @@ namespace Layers.Linq.Core
         int ExecuteNonQuery(string sql, params DbParameter[] parameters)
         {
             var conn = GetDbConnection();
-            var cmd = conn.CreateCommand();
+            using var cmd = conn.CreateCommand();
             // Timeout is 1000 seconds, far above the 30-second default.
             cmd.CommandTimeout = 1000;
             if (conn.State != System.Data.ConnectionState.Open)
@@ -188,7 +188,7 @@ namespace Layers.Linq.Core
             
             var neWsql = sbSql.ToString();
             var conn = GetDbConnection();
-            var cmd = conn.CreateCommand();
+            using var cmd = conn.CreateCommand();
             // Replace count 1 changes only the first SELECT, leaving later subqueries intact.
             cmd.CommandText = regex_SelectSql.Replace(sql, neWsql,1).Replace($"{tableAllias}.", $"{tableName}.");
 
@@ -238,7 +238,7 @@ namespace Layers.Linq.Core
 
 
             var conn = GetDbConnection(); 
-            var cmd = conn.CreateCommand();
+            using var cmd = conn.CreateCommand();
             cmd.CommandText = regex_SelectSql.Replace(sql, deleteSql, 1).Replace($"{tableAllias}.",$"{tableName}.");
 
           
@@ -306,7 +306,7 @@ namespace Layers.Linq.Core
         public int Command(string sql, params object[] parameters)
         {
             var conn = GetDbConnection();
-            var cmd = conn.CreateCommand();
+            using var cmd = conn.CreateCommand();
 
             if (parameters != null && parameters.Length > 0)
             {

@@ -35,7 +35,7 @@ commit;";
             // The counter is read under an update and range lock held to the commit, so calls for the
             // same prefix take turns instead of reading one value or inserting one row twice.
             var conn = sqlRepository.DbContext.Database.GetDbConnection();
-            var cmd = conn.CreateCommand();
+            using var cmd = conn.CreateCommand();
             cmd.Parameters.Add(new SqlParameter("@prefix", prefix));
             cmd.Parameters.Add(new SqlParameter("@quantity", quantity));
             cmd.CommandText = sql;
