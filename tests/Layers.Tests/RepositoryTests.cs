@@ -64,7 +64,7 @@ namespace Layers.Tests
         }
 
         [Fact]
-        public void ReleaserDisposesRepositoriesOfEndedThreadsAndHoldsNoneOfPoolThreads()
+        public async Task ReleaserDisposesRepositoriesOfEndedThreadsAndHoldsNoneOfPoolThreads()
         {
             standIn.UseNewDatabase();
             SqlRepository ended = null;
@@ -80,7 +80,7 @@ namespace Layers.Tests
             Assert.Null(ended.DbContext);
             Assert.NotNull(live.DbContext);
 
-            var pooled = Task.Run(() => new WeakReference(LinqFactory.Create<ExampleRepository>())).Result;
+            var pooled = await Task.Run(() => new WeakReference(LinqFactory.Create<ExampleRepository>()));
             GC.Collect();
             GC.WaitForPendingFinalizers();
             GC.Collect();
@@ -234,7 +234,7 @@ namespace Layers.Tests
         }
 
         [Fact]
-        public void PickGivesSerialKeysPerPrefix()
+        public async Task PickGivesSerialKeysPerPrefix()
         {
             using var repository = standIn.NewRepository();
 
@@ -246,7 +246,7 @@ namespace Layers.Tests
 
             var keys = new ConcurrentBag<string>();
             var start = new Barrier(8);
-            Task.WaitAll(Enumerable.Range(0, 8).Select(_ => Task.Factory.StartNew(() =>
+            await Task.WhenAll(Enumerable.Range(0, 8).Select(_ => Task.Factory.StartNew(() =>
             {
                 using var other = (SqlRepository)LinqFactory.Create<ExampleRepository>();
                 other.DbContext.Database.OpenConnection();
@@ -255,7 +255,7 @@ namespace Layers.Tests
                 {
                     keys.Add(other.Pick("SO"));
                 }
-            }, TaskCreationOptions.LongRunning)).ToArray());
+            }, TaskCreationOptions.LongRunning)));
             Assert.Equal(800, keys.Distinct().Count());
         }
 
