@@ -28,9 +28,9 @@ namespace Layers.Linq.Core
                     }
                     if (threads.Keys.Any(item => item.IsStop()))
                     {
-                        // At most tackCount (50) stopped threads are removed per pass, so one pass
+                        // At most takeCount (50) stopped threads are removed per pass, so one pass
                         // stays short when many threads end together.
-                        foreach (var item in threads.Keys.Where(item => item.IsStop()).Take(LinqReleaser.tackCount))
+                        foreach (var item in threads.Keys.Where(item => item.IsStop()).Take(LinqReleaser.takeCount))
                         {
                             // TryRemove keeps a queue from being disposed twice if its key is
                             // found again.
@@ -54,7 +54,7 @@ namespace Layers.Linq.Core
 
         private const int capacity = 5000;
         private const int concurrency = 500;
-        private const int tackCount = 50;
+        private const int takeCount = 50;
 
         static object lockhelper = new object();
         static LinqReleaser current;
@@ -79,7 +79,7 @@ namespace Layers.Linq.Core
         /// Queues the repository under the calling thread, so it is released only after that thread
         /// stops. A pool thread never stops, so its repositories are left to their callers.
         /// </summary>
-        public void Litsen<T>(T watched)
+        public void Listen<T>(T watched)
              where T : IRepository
         {
             if (Thread.CurrentThread.IsThreadPoolThread)

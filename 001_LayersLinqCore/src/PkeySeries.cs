@@ -25,7 +25,7 @@ namespace Layers.Linq.Core
         }
         public string this[int index] =>data[index];
 
-        public int Counet =>data.Length;
+        public int Count =>data.Length;
 
         /// <summary>
         /// Select wraps the array, so callers cannot cast the enumerator back to the array and

@@ -46,7 +46,7 @@ namespace Layers.Linq.Core
             // InitDbContext is virtual and runs before subclass constructors, so it must not rely
             // on subclass fields.
             DbContext = InitDbContext();
-            LinqReleaser.Current.Litsen(this);
+            LinqReleaser.Current.Listen(this);
         }
         /// <summary>
         /// Inserts every public property except those the database generates (marked Identity or
@@ -165,7 +165,7 @@ namespace Layers.Linq.Core
         /// </summary>
         public void Update<T>(object parameter,Expression<Func<T, bool>> lambda) where T : class
         {
-            var parameterPropertys = parameter.GetType().GetProperties();
+            var parameterProperties = parameter.GetType().GetProperties();
             
 
 
@@ -175,24 +175,24 @@ namespace Layers.Linq.Core
             var parameterValues = datas.parameters;
             // The SELECT ... FROM [table] AS [alias] head is replaced with UPDATE [table] SET ...,
             // and alias prefixes are rewritten to the table name.
-            var dataModels = regex_SelectSql.Match(sql);
-            var tableName = dataModels.Groups[1].Value;//对应表全名
-            var tableAllias = dataModels.Groups[3].Value;//对应表别名
+            var selectMatch = regex_SelectSql.Match(sql);
+            var tableName = selectMatch.Groups[1].Value;//对应表全名
+            var tableAlias = selectMatch.Groups[3].Value;//对应表别名
             
             StringBuilder sbSql = new StringBuilder();
             sbSql.Append("UPDATE ").Append(tableName);
             sbSql.Append(" SET ");
             
-            string firstSql = string.Join(",", parameterPropertys.Select(item => "[" + item.Name + "]=@__u1__" + item.Name));
+            string firstSql = string.Join(",", parameterProperties.Select(item => "[" + item.Name + "]=@__u1__" + item.Name));
             sbSql.Append(firstSql);
             
-            var neWsql = sbSql.ToString();
+            var newSql = sbSql.ToString();
             var conn = GetDbConnection();
             using var cmd = conn.CreateCommand();
             // Replace count 1 changes only the first SELECT, leaving later subqueries intact.
-            cmd.CommandText = regex_SelectSql.Replace(sql, neWsql,1).Replace($"{tableAllias}.", $"{tableName}.");
+            cmd.CommandText = regex_SelectSql.Replace(sql, newSql,1).Replace($"{tableAlias}.", $"{tableName}.");
 
-            cmd.Parameters.AddRange( parameterPropertys.Select(item => DbContext.CreateParameter<T>(item.Name, "@__u1__"+item.Name, item.GetValue(parameter))).ToArray());
+            cmd.Parameters.AddRange( parameterProperties.Select(item => DbContext.CreateParameter<T>(item.Name, "@__u1__"+item.Name, item.GetValue(parameter))).ToArray());
             // Parameters are null for Contains queries or queries without parameters.
             if (parameterValues != null)
             {
@@ -230,16 +230,16 @@ namespace Layers.Linq.Core
             var datas = iQueryable.GetCommandWithParameters();
             var sql = datas.sql;
             var parameterValues = datas.parameters;
-            var dataModels = regex_SelectSql.Match(sql);
-            var tableName = dataModels.Groups[1].Value;//对应表全名
-            var tableAllias = dataModels.Groups[3].Value;//对应表别名
+            var selectMatch = regex_SelectSql.Match(sql);
+            var tableName = selectMatch.Groups[1].Value;//对应表全名
+            var tableAlias = selectMatch.Groups[3].Value;//对应表别名
 
            var deleteSql = $"DELETE FROM {tableName}";
 
 
             var conn = GetDbConnection(); 
             using var cmd = conn.CreateCommand();
-            cmd.CommandText = regex_SelectSql.Replace(sql, deleteSql, 1).Replace($"{tableAllias}.",$"{tableName}.");
+            cmd.CommandText = regex_SelectSql.Replace(sql, deleteSql, 1).Replace($"{tableAlias}.",$"{tableName}.");
 
           
             if(parameterValues!=null)

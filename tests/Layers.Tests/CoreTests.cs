@@ -21,7 +21,7 @@ namespace Layers.Tests
             Assert.Equal(new[] { "A-001", "A-002", "A-003" }, seen);
             Assert.Equal(new[] { "A-001", "A-002", "A-003" }, series.ToArray());
             Assert.Equal("A-002", series[1]);
-            Assert.Equal(3, series.Counet);
+            Assert.Equal(3, series.Count);
             Assert.Throws<ArgumentException>(() => new PkeySeries(new string[0]));
             Assert.Throws<ArgumentException>(() => new PkeySeries(null));
         }

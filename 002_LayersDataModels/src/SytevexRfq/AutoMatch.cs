@@ -29,9 +29,9 @@ namespace Layers.Data.Models.SytevexRfq
         {
             get
             {
-                string str1 = this.Source.ToString() + "-";
-                String str2 = !string.IsNullOrWhiteSpace(this.id) ? this.id : ((this.PartNumber ?? "") + (this.Brand ?? "") + str1 + (this.Package ?? "") + (this.DateCode ?? "")).MD5("X");
-                return (str2.StartsWith(str1) ? "" : str1) + str2;
+                string prefix = this.Source.ToString() + "-";
+                string key = !string.IsNullOrWhiteSpace(this.id) ? this.id : ((this.PartNumber ?? "") + (this.Brand ?? "") + prefix + (this.Package ?? "") + (this.DateCode ?? "")).MD5("X");
+                return (key.StartsWith(prefix) ? "" : prefix) + key;
             }
             set { this.id = value; }
         }
