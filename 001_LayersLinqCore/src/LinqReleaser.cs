@@ -16,7 +16,7 @@ namespace Layers.Linq.Core
         private LinqReleaser()
         {
             conQueue = new ConcurrentDictionary<Thread, ConcurrentQueue<IRepository>>(LinqReleaser.concurrency, LinqReleaser.capacity);
-            new Thread(new ThreadStart(() => { 
+            new Thread(() => { 
                 var threads = this.conQueue;
                 while (true)
                 {
@@ -45,7 +45,7 @@ namespace Layers.Linq.Core
                     }
                 }
 
-            }))
+            })
             { IsBackground = true,Priority=ThreadPriority.Highest,Name= "释放Linq管理线程" }.Start(); 
         }
         ConcurrentDictionary<Thread,ConcurrentQueue<IRepository>> conQueue;

@@ -80,9 +80,9 @@ namespace Layers.Linq.Core
             }).ToArray();
 
           var tableName=  GetTableName(type);
-            var sqlPropertyNames = string.Join(",", modelProperties.Select(item =>$"[{item.Name}]"))??"";
+            var sqlPropertyNames = string.Join(",", modelProperties.Select(item =>$"[{item.Name}]"));
             // The @__i2__ prefix keeps these names apart from EF Core parameter names.
-            var dbPropertyNames = string.Join(",", modelProperties.Select(item => "@__i2__"+item.Name)) ?? "";
+            var dbPropertyNames = string.Join(",", modelProperties.Select(item => "@__i2__"+item.Name));
             StringBuilder sbSql = new StringBuilder();
             sbSql.Append("INSERT INTO [" + tableName + "]");
             sbSql.Append("(" + sqlPropertyNames + ")");
@@ -169,7 +169,7 @@ namespace Layers.Linq.Core
             
 
 
-            var iQueryable = (DbContext.Set<T>().Where(lambda));
+            var iQueryable = DbContext.Set<T>().Where(lambda);
             var datas = iQueryable.GetCommandWithParameters();
             var sql = datas.sql;
             var parameterValues = datas.parameters;
@@ -225,7 +225,7 @@ namespace Layers.Linq.Core
         /// </summary>
         public void Delete<T>(Expression<Func<T, bool>> lambda) where T:class
         {
-            var iQueryable = (DbContext.Set<T>().Where(lambda));
+            var iQueryable = DbContext.Set<T>().Where(lambda);
 
             var datas = iQueryable.GetCommandWithParameters();
             var sql = datas.sql;
@@ -279,7 +279,7 @@ namespace Layers.Linq.Core
         {
             if(DbContext.FuncViews.TryGetValue(typeof(IQueryable<T>),out var funInfo))
             {
-                IQueryable<T> iQueryable = (funInfo.Invoke(dbContext, args)) as IQueryable<T>;
+                IQueryable<T> iQueryable = funInfo.Invoke(dbContext, args) as IQueryable<T>;
 
                return iQueryable.AsNoTracking();
             }
